@@ -122,7 +122,7 @@ WriteLiteral("\r\n\r\n");
             #line 6 "..\..\Areas\Admin\Views\Vm\AddKeyValuePair.cshtml"
  // The form is emitted inside a using block so its closing tag is written when the block is
  // disposed; it contains no fields, so the post carries only what is added to it elsewhere.
- using (Ajax.BeginForm("CreateKeyValuePair", "Vm", ajaxOptions, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
+ using (Ajax.BeginForm("CreateKeyValuePair", "Vm", null, ajaxOptions, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
 {
     
             

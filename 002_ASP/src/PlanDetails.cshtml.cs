@@ -89,6 +89,12 @@ using Newtonsoft.Json;
     
     public partial class _Page_Views_Plan_PlanDetails_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Plan.PlanModel>
     {
+        public override void Execute()
+        {
+WriteLiteral("<h2>");
+Write(Model.Name);
+WriteLiteral("</h2>\r\n");
+        }
     }
 }
 #pragma warning restore 1591

@@ -18,6 +18,7 @@ for _ in $(seq 60); do
 done
 
 expect "Admin form AddKeyValuePair" /Admin/Vm/AddKeyValuePair '<form action="/Admin/Vm/CreateKeyValuePair" class="form-horizontal" data-ajax="true" data-ajax-begin="Layout.Loading(true);" data-ajax-complete="Layout.Loading(false);" data-ajax-method="Post" id="CreateKeyValuePair" method="post" name="CreateKeyValuePair"></form><script></script>'
+expect "PlanDetails" '/Plan/PlanDetails?Name=Gold%20%26%20Co' '*<h2>Gold &amp; Co</h2>*'
 
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]

@@ -11,6 +11,7 @@ namespace ASP
         protected void Application_Start()
         {
             RouteTable.Routes.MapRoute("Admin", "Admin/{controller}/{action}").DataTokens["area"] = "Admin";
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}");
             ViewEngines.Engines.Insert(0, new CompiledViewEngine());
         }
     }

@@ -1,19 +1,8 @@
 namespace ASP {
     using System;
-    using System.Web;
-    using System.Web.Helpers;
     using System.Web.Mvc;
-    using System.Web.Mvc.Ajax;
-    using System.Web.Mvc.Html;
     using System.Web.Optimization;
     using System.Web.Routing;
-    using System.Web.Security;
-    using System.Web.UI;
-    using System.Web.WebPages;
-    using System.Web.WebPages.Html;
-    using System.Web.WebPages.Scope;
-    using WebMatrix.Data;
-    using WebGrease;
     
     
     #line 3 "..\..\Areas\Admin\Views\Vm\AddKeyValuePair.cshtml"
